@@ -1,0 +1,29 @@
+using UnityEngine;
+using Fungus;
+public class StartGame : MonoBehaviour
+{
+    public Color colour;
+
+    public Flowchart testFlowChart;
+    bool click = false;
+
+    public void peace()
+    {
+        gameObject.GetComponent<SpriteRenderer>().color = colour;
+    }
+
+    public void OnMouseDown()
+    {
+        if (click)
+        {
+            return;
+        }
+        else
+        {
+            StartCoroutine(testFlowChart.FindBlock("Larry").Execute());
+            transform.localScale = new Vector3(2f, 2f, 2f);
+            click = true;
+        }
+
+    }
+}
