@@ -5,7 +5,7 @@ public class StartGame : MonoBehaviour
     public Color colour;
 
     public Flowchart testFlowChart;
-    bool click = false;
+    bool clicked = false;
 
     public void peace()
     {
@@ -14,7 +14,7 @@ public class StartGame : MonoBehaviour
 
     public void OnMouseDown()
     {
-        if (click)
+        if (clicked)
         {
             return;
         }
@@ -22,7 +22,7 @@ public class StartGame : MonoBehaviour
         {
             StartCoroutine(testFlowChart.FindBlock("Larry").Execute());
             transform.localScale = new Vector3(2f, 2f, 2f);
-            click = true;
+            clicked = true;
         }
 
     }
